@@ -343,13 +343,13 @@ public partial class MenuYonet : MonoBehaviour
         }
         if (sn == 2)
         {
-            // The second line stays "Price:" in every language except Turkish. Callers add the
-            // values after each newline.
+            // The second line is the word for price in each language, as in sozcukler(8). Callers
+            // add the values after each newline.
             if (dill == 0) str = "Güç: \nFiyat: ";
             else if (dill == 1) str = "Power: \nPrice: ";
-            else if (dill == 2) str = "Poder: \nPrice: ";
-            else if (dill == 3) str = "Cилы: \nPrice: ";
-            else if (dill == 4) str = "Pferdestärke: \nPrice: ";
+            else if (dill == 2) str = "Poder: \nPreço: ";
+            else if (dill == 3) str = "Cилы: \nЦена: ";
+            else if (dill == 4) str = "Pferdestärke: \nPreis: ";
         }
         if (sn == 3)
         {
