@@ -54,7 +54,7 @@ namespace UnityEngine
 
     public struct Rect
     {
-        public float x, y, width, height;
+        float x, y, width, height;
 
         public Rect(float x, float y, float width, float height)
         {
